@@ -33,7 +33,7 @@ public class PlayerShooting : MonoBehaviour
 			audio.PlayOneShot(m_audio);
 			//从枪口位置往摄像头正方向（也就是准心方向）发射一条射线
 			RaycastHit l_hit;
-			if(Physics.Raycast(m_muzzlepoint.position, m_camTransform.TransformDirection(Vector3.forward), out l_hit, 500.0f, (int)m_layer))
+			if(Physics.Raycast(m_muzzlepoint.position, m_camTransform.TransformDirection(Vector3.forward), out l_hit, 500.0f, m_layer))
 			{
 				if(l_hit.transform.tag.CompareTo("enemy") == 0)
 				{
